@@ -1,0 +1,860 @@
+namespace Services.MODEL.Balance.Receivable {
+    
+    
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSet_TB_AR_Info")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class DataSet_TB_AR_Info : global::System.Data.DataSet {
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_TB_AR_Info_B0809Row : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAR_OPT_DATENull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.AR_OPT_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAR_OPT_DATENull() {
+                this[this.tableV_TB_AR_Info_B0809.AR_OPT_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAR_UnTRUCK_NAMENull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.AR_UnTRUCK_NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAR_UnTRUCK_NAMENull() {
+                this[this.tableV_TB_AR_Info_B0809.AR_UnTRUCK_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAR_UnTRUCK_DATENull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.AR_UnTRUCK_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAR_UnTRUCK_DATENull() {
+                this[this.tableV_TB_AR_Info_B0809.AR_UnTRUCK_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAR_UnOPT_NAMENull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.AR_UnOPT_NAMEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAR_UnOPT_NAMENull() {
+                this[this.tableV_TB_AR_Info_B0809.AR_UnOPT_NAMEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAR_UnOPT_DATENull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.AR_UnOPT_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAR_UnOPT_DATENull() {
+                this[this.tableV_TB_AR_Info_B0809.AR_UnOPT_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSystem_LockStatusNull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.System_LockStatusColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSystem_LockStatusNull() {
+                this[this.tableV_TB_AR_Info_B0809.System_LockStatusColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSystem_LockDateNull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.System_LockDateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSystem_LockDateNull() {
+                this[this.tableV_TB_AR_Info_B0809.System_LockDateColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruck_CcyCodeNull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.Truck_CcyCodeColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruck_CcyCodeNull() {
+                this[this.tableV_TB_AR_Info_B0809.Truck_CcyCodeColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTruck_CcyRateNull() {
+                return this.IsNull(this.tableV_TB_AR_Info_B0809.Truck_CcyRateColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTruck_CcyRateNull() {
+                this[this.tableV_TB_AR_Info_B0809.Truck_CcyRateColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class V_TB_AR_InfoRow : global::System.Data.DataRow {
+            
+            private V_TB_AR_InfoDataTable tableV_TB_AR_Info;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal V_TB_AR_InfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableV_TB_AR_Info = ((V_TB_AR_InfoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Selected {
+                get {
+                    try {
+                        return ((bool)(this[this.tableV_TB_AR_Info.SelectedColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“Selected”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.SelectedColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AR_PERIOD {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.AR_PERIODColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“AR_PERIOD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.AR_PERIODColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AR_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.AR_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“AR_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.AR_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_SettUserName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_SettUserNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_SettUserName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_SettUserNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_DATE {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.PC_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“PC_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.PC_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_IN_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.PC_IN_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“PC_IN_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.PC_IN_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_OUT_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.PC_OUT_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“PC_OUT_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.PC_OUT_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_WB_NO {
+                get {
+                    return ((string)(this[this.tableV_TB_AR_Info.BK_WB_NOColumn]));
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_WB_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_BusinessType {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_BusinessTypeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_BusinessType”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_BusinessTypeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_CHG_WB_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_CHG_WB_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_CHG_WB_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_CHG_WB_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_RTNAME_F {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_RTNAME_FColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RTNAME_F”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RTNAME_FColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_RP_OptSel {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_RP_OptSelColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RP_OptSel”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RP_OptSelColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_CHGUNIT_F {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_CHGUNIT_FColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_CHGUNIT_F”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_CHGUNIT_FColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_RP_Time_F {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_RP_Time_FColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RP_Time_F”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RP_Time_FColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_CHG_WB_NO_S {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_CHG_WB_NO_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_CHG_WB_NO_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_CHG_WB_NO_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_RTNAME_S {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_RTNAME_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RTNAME_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RTNAME_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_RP_OptSel_S {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_RP_OptSel_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RP_OptSel_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RP_OptSel_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_CHGUNIT_S {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_CHGUNIT_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_CHGUNIT_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_CHGUNIT_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_RP_Time_S {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_RP_Time_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RP_Time_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RP_Time_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_CAR_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.PC_CAR_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“PC_CAR_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.PC_CAR_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_PICK_CARNO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.PC_PICK_CARNOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“PC_PICK_CARNO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.PC_PICK_CARNOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TC_PICK_RTNAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.TC_PICK_RTNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“TC_PICK_RTNAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.TC_PICK_RTNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TC_PICK_CHGUNIT {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.TC_PICK_CHGUNITColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“TC_PICK_CHGUNIT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.TC_PICK_CHGUNITColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PC_DELI_CARNO {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.PC_DELI_CARNOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“PC_DELI_CARNO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.PC_DELI_CARNOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TC_DELI_RTNAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.TC_DELI_RTNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“TC_DELI_RTNAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.TC_DELI_RTNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TC_DELI_CHGUNIT {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.TC_DELI_CHGUNITColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“TC_DELI_CHGUNIT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.TC_DELI_CHGUNITColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_BillCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_BillCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_BillCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_BillCodeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_BillCustName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_BillCustNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_BillCustName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_BillCustNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_ShipperName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_ShipperNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_ShipperName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_ShipperNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_ConsigneeName {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_ConsigneeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_ConsigneeName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_ConsigneeNameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_InvNo_List {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_InvNo_ListColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_InvNo_List”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_InvNo_ListColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_SUM_ITM_NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_SUM_ITM_NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_SUM_ITM_NAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_SUM_ITM_NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BK_TOT_PLT {
+                get {
+                    try {
+                        return ((int)(this[this.tableV_TB_AR_Info.BK_TOT_PLTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_TOT_PLT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_TOT_PLTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BK_TOT_CTN {
+                get {
+                    try {
+                        return ((int)(this[this.tableV_TB_AR_Info.BK_TOT_CTNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_TOT_CTN”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_TOT_CTNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BK_TOT_PCS {
+                get {
+                    try {
+                        return ((int)(this[this.tableV_TB_AR_Info.BK_TOT_PCSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_TOT_PCS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_TOT_PCSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BK_RPT_TOTAL_VOL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_TB_AR_Info.BK_RPT_TOTAL_VOLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RPT_TOTAL_VOL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RPT_TOTAL_VOLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BK_ToT_WT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_TB_AR_Info.BK_ToT_WTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_ToT_WT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_ToT_WTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BK_ToT_VOL_WT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_TB_AR_Info.BK_ToT_VOL_WTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_ToT_VOL_WT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_ToT_VOL_WTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BK_ToT_CHG_WT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_TB_AR_Info.BK_ToT_CHG_WTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_ToT_CHG_WT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_ToT_CHG_WTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BK_ToT_Value {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_TB_AR_Info.BK_ToT_ValueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_ToT_Value”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_ToT_ValueColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BK_RPT_TOTAL_WT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableV_TB_AR_Info.BK_RPT_TOTAL_WTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_RPT_TOTAL_WT”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_RPT_TOTAL_WTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BK_Value_Ccy {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.BK_Value_CcyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“BK_Value_Ccy”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.BK_Value_CcyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Truck_Rmk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.Truck_RmkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“Truck_Rmk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.Truck_RmkColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OPT_OTHER_Rmk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.OPT_OTHER_RmkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“OPT_OTHER_Rmk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.OPT_OTHER_RmkColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SBSX_OTHER_Rmk {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.SBSX_OTHER_RmkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“SBSX_OTHER_Rmk”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.SBSX_OTHER_RmkColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUST_TRUCKIN_STATUS {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.CUST_TRUCKIN_STATUSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“CUST_TRUCKIN_STATUS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.CUST_TRUCKIN_STATUSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUST_TRUCKIN_NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.CUST_TRUCKIN_NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“CUST_TRUCKIN_NAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.CUST_TRUCKIN_NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUST_TRUCKIN_DATE {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.CUST_TRUCKIN_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“CUST_TRUCKIN_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.CUST_TRUCKIN_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CUST_TRUCKOUT_STATUS {
+                get {
+                    try {
+                        return ((string)(this[this.tableV_TB_AR_Info.CUST_TRUCKOUT_STATUSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“V_TB_AR_Info”中列“CUST_TRUCKOUT_STATUS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableV_TB_AR_Info.CUST_TRUCKOUT_STATUSColumn] = value;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

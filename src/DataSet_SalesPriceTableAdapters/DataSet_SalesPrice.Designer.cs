@@ -1,0 +1,4 @@
+namespace Services.MODEL.DataSet_SalesPriceTableAdapters {
+    public class DataSet_SalesPrice {
+    }
+}

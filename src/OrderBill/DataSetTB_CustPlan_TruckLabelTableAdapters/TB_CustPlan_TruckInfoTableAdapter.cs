@@ -1,0 +1,1053 @@
+namespace Services.MODEL.OrderBill.DataSetTB_CustPlan_TruckLabelTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class TB_CustPlan_TruckInfoTableAdapter : global::System.ComponentModel.Component {
+        /// <summary>
+        /// Writes one transport plan row, found by its key, and returns how many rows changed. The
+        /// arguments come in two sets: the 68 new column values, then the key and 66 values as they
+        /// stood when the row was read. The second set must hold the values originally read, not
+        /// the current edits; passing edited values there stops the row from matching, and the
+        /// update affects zero rows. Parameter values live on the adapter's single UpdateCommand,
+        /// so one instance must not run two updates at the same time. The attribute marks this as
+        /// the default update method offered to data-source controls.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(string TC_NO, System.Nullable<System.DateTime> TC_Date, string TC_Long_Short, string TC_OPT_TYPE, string TC_TRUCK_TYPE, string TC_TYPE, string TC_HIGH_TYPE, string TC_Next_NO, string TC_INOUT_CARGO_NO, string TC_RETURN_AddGood, string TC_PickDeli_CarNoFlag, string TC_OneTruckFlag, string TC_PickCont_Flag, string TC_PickContDesc, string TC_PC_NO, string TC_PC_CAR_NO, string TC_PC_CAR_TYPE, string TC_ContNo, string TC_BeginName, string TC_TransName, string TC_EndName, string TC_IN_STOCK, string TC_Trans_STOCK, string TC_OUT_STOCK, System.Nullable<System.DateTime> TC_Plan_StartDateTime, System.Nullable<System.DateTime> TC_Plan_ArriveDateTime, string TC_PLAN_CARTYPE, string TC_BillCustCode, string TC_BillCustName, string TC_RP_NO, string TC_RTCODE, string TC_RTNAME, string TC_REC_CODE, string TC_CHGUNIT, string TC_ShipperCode, string TC_ShipperName, string TC_ConsigneeCode, string TC_ConsigneeName, string TC_OPT_Info, string TC_PickAddrInfo, string TC_Pick_Person, string TC_Pick_Tel, string TC_DeliAddrInfo, string TC_Deli_Person, string TC_Deli_Tel, string TC_InvNo_List, string TC_TOTAL_SUMMARY, System.Nullable<int> TC_TOT_PCS, System.Nullable<int> TC_TOT_PLT, System.Nullable<int> TC_TOT_CTN, System.Nullable<int> TC_TOT_QTY, System.Nullable<decimal> TC_TOT_VOL, System.Nullable<decimal> TC_TOT_VOL_WT, System.Nullable<decimal> TC_TOT_WT, System.Nullable<decimal> TC_TOT_NT, System.Nullable<decimal> TC_TOT_CHG_WT, System.Nullable<decimal> TC_TOT_VALUE, string TC_CCY_CODE, string TC_RMK, string TC_STATUS, string TC_OPT_CODE, string Recorder, System.Nullable<System.DateTime> RecordDate, string Modifier, System.Nullable<System.DateTime> ModifyDate, System.Nullable<int> TC_DeliType, string BlanceMode, string TC_BussinType, string Original_TC_NO, System.Nullable<System.DateTime> Original_TC_Date, string Original_TC_Long_Short, string Original_TC_OPT_TYPE, string Original_TC_TRUCK_TYPE, string Original_TC_TYPE, string Original_TC_HIGH_TYPE, string Original_TC_Next_NO, string Original_TC_INOUT_CARGO_NO, string Original_TC_RETURN_AddGood, string Original_TC_PickDeli_CarNoFlag, string Original_TC_OneTruckFlag, string Original_TC_PickCont_Flag, string Original_TC_PickContDesc, string Original_TC_PC_NO, string Original_TC_PC_CAR_NO, string Original_TC_PC_CAR_TYPE, string Original_TC_ContNo, string Original_TC_BeginName, string Original_TC_TransName, string Original_TC_EndName, string Original_TC_IN_STOCK, string Original_TC_Trans_STOCK, string Original_TC_OUT_STOCK, System.Nullable<System.DateTime> Original_TC_Plan_StartDateTime, System.Nullable<System.DateTime> Original_TC_Plan_ArriveDateTime, string Original_TC_PLAN_CARTYPE, string Original_TC_BillCustCode, string Original_TC_BillCustName, string Original_TC_RP_NO, string Original_TC_RTCODE, string Original_TC_RTNAME, string Original_TC_REC_CODE, string Original_TC_CHGUNIT, string Original_TC_ShipperCode, string Original_TC_ShipperName, string Original_TC_ConsigneeCode, string Original_TC_ConsigneeName, string Original_TC_OPT_Info, string Original_TC_PickAddrInfo, string Original_TC_Pick_Person, string Original_TC_Pick_Tel, string Original_TC_DeliAddrInfo, string Original_TC_Deli_Person, string Original_TC_Deli_Tel, string Original_TC_InvNo_List, string Original_TC_TOTAL_SUMMARY, System.Nullable<int> Original_TC_TOT_PCS, System.Nullable<int> Original_TC_TOT_PLT, System.Nullable<int> Original_TC_TOT_CTN, System.Nullable<int> Original_TC_TOT_QTY, System.Nullable<decimal> Original_TC_TOT_VOL, System.Nullable<decimal> Original_TC_TOT_VOL_WT, System.Nullable<decimal> Original_TC_TOT_WT, System.Nullable<decimal> Original_TC_TOT_NT, System.Nullable<decimal> Original_TC_TOT_CHG_WT, System.Nullable<decimal> Original_TC_TOT_VALUE, string Original_TC_CCY_CODE, string Original_TC_STATUS, string Original_TC_OPT_CODE, string Original_Recorder, System.Nullable<System.DateTime> Original_RecordDate, string Original_Modifier, System.Nullable<System.DateTime> Original_ModifyDate, System.Nullable<int> Original_TC_DeliType, string Original_BlanceMode, string Original_TC_BussinType) {
+            // TC_NO is the only new value that may not be null. It is checked before any parameter
+            // is touched, so a rejected call leaves the command's parameter values as they were.
+            if ((TC_NO == null)) {
+                throw new global::System.ArgumentNullException("TC_NO");
+            }
+            else {
+                // New values occupy indices 0 to 67 in argument order, one slot each and without
+                // null flags. Each index must match the position of the intended parameter in
+                // UpdateCommand; names are not consulted.
+                this.Adapter.UpdateCommand.Parameters[0].Value = ((string)(TC_NO));
+            }
+            // For nullable value types, an absent value becomes DBNull and a present one is
+            // unwrapped, so the parameter holds a plain DateTime rather than a nullable.
+            if ((TC_Date.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[1].Value = ((System.DateTime)(TC_Date.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            // Only null becomes DBNull. An empty string is not null, so it is written as an empty
+            // string, and among the originals it is compared as a value.
+            if ((TC_Long_Short == null)) {
+                this.Adapter.UpdateCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[2].Value = ((string)(TC_Long_Short));
+            }
+            if ((TC_OPT_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[3].Value = ((string)(TC_OPT_TYPE));
+            }
+            if ((TC_TRUCK_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[4].Value = ((string)(TC_TRUCK_TYPE));
+            }
+            if ((TC_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[5].Value = ((string)(TC_TYPE));
+            }
+            if ((TC_HIGH_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[6].Value = ((string)(TC_HIGH_TYPE));
+            }
+            if ((TC_Next_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[7].Value = ((string)(TC_Next_NO));
+            }
+            if ((TC_INOUT_CARGO_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[8].Value = ((string)(TC_INOUT_CARGO_NO));
+            }
+            if ((TC_RETURN_AddGood == null)) {
+                this.Adapter.UpdateCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[9].Value = ((string)(TC_RETURN_AddGood));
+            }
+            if ((TC_PickDeli_CarNoFlag == null)) {
+                this.Adapter.UpdateCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[10].Value = ((string)(TC_PickDeli_CarNoFlag));
+            }
+            if ((TC_OneTruckFlag == null)) {
+                this.Adapter.UpdateCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[11].Value = ((string)(TC_OneTruckFlag));
+            }
+            if ((TC_PickCont_Flag == null)) {
+                this.Adapter.UpdateCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[12].Value = ((string)(TC_PickCont_Flag));
+            }
+            if ((TC_PickContDesc == null)) {
+                this.Adapter.UpdateCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[13].Value = ((string)(TC_PickContDesc));
+            }
+            if ((TC_PC_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[14].Value = ((string)(TC_PC_NO));
+            }
+            if ((TC_PC_CAR_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[15].Value = ((string)(TC_PC_CAR_NO));
+            }
+            if ((TC_PC_CAR_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[16].Value = ((string)(TC_PC_CAR_TYPE));
+            }
+            if ((TC_ContNo == null)) {
+                this.Adapter.UpdateCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[17].Value = ((string)(TC_ContNo));
+            }
+            if ((TC_BeginName == null)) {
+                this.Adapter.UpdateCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[18].Value = ((string)(TC_BeginName));
+            }
+            if ((TC_TransName == null)) {
+                this.Adapter.UpdateCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[19].Value = ((string)(TC_TransName));
+            }
+            if ((TC_EndName == null)) {
+                this.Adapter.UpdateCommand.Parameters[20].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[20].Value = ((string)(TC_EndName));
+            }
+            if ((TC_IN_STOCK == null)) {
+                this.Adapter.UpdateCommand.Parameters[21].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[21].Value = ((string)(TC_IN_STOCK));
+            }
+            if ((TC_Trans_STOCK == null)) {
+                this.Adapter.UpdateCommand.Parameters[22].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[22].Value = ((string)(TC_Trans_STOCK));
+            }
+            if ((TC_OUT_STOCK == null)) {
+                this.Adapter.UpdateCommand.Parameters[23].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[23].Value = ((string)(TC_OUT_STOCK));
+            }
+            // The planned start and arrival are passed through as given. Either may be null on its
+            // own, and no ordering between them is checked here.
+            if ((TC_Plan_StartDateTime.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[24].Value = ((System.DateTime)(TC_Plan_StartDateTime.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[24].Value = global::System.DBNull.Value;
+            }
+            if ((TC_Plan_ArriveDateTime.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[25].Value = ((System.DateTime)(TC_Plan_ArriveDateTime.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[25].Value = global::System.DBNull.Value;
+            }
+            if ((TC_PLAN_CARTYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[26].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[26].Value = ((string)(TC_PLAN_CARTYPE));
+            }
+            if ((TC_BillCustCode == null)) {
+                this.Adapter.UpdateCommand.Parameters[27].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[27].Value = ((string)(TC_BillCustCode));
+            }
+            if ((TC_BillCustName == null)) {
+                this.Adapter.UpdateCommand.Parameters[28].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[28].Value = ((string)(TC_BillCustName));
+            }
+            if ((TC_RP_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[29].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[29].Value = ((string)(TC_RP_NO));
+            }
+            if ((TC_RTCODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[30].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[30].Value = ((string)(TC_RTCODE));
+            }
+            if ((TC_RTNAME == null)) {
+                this.Adapter.UpdateCommand.Parameters[31].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[31].Value = ((string)(TC_RTNAME));
+            }
+            if ((TC_REC_CODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[32].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[32].Value = ((string)(TC_REC_CODE));
+            }
+            if ((TC_CHGUNIT == null)) {
+                this.Adapter.UpdateCommand.Parameters[33].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[33].Value = ((string)(TC_CHGUNIT));
+            }
+            if ((TC_ShipperCode == null)) {
+                this.Adapter.UpdateCommand.Parameters[34].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[34].Value = ((string)(TC_ShipperCode));
+            }
+            if ((TC_ShipperName == null)) {
+                this.Adapter.UpdateCommand.Parameters[35].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[35].Value = ((string)(TC_ShipperName));
+            }
+            if ((TC_ConsigneeCode == null)) {
+                this.Adapter.UpdateCommand.Parameters[36].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[36].Value = ((string)(TC_ConsigneeCode));
+            }
+            if ((TC_ConsigneeName == null)) {
+                this.Adapter.UpdateCommand.Parameters[37].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[37].Value = ((string)(TC_ConsigneeName));
+            }
+            if ((TC_OPT_Info == null)) {
+                this.Adapter.UpdateCommand.Parameters[38].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[38].Value = ((string)(TC_OPT_Info));
+            }
+            if ((TC_PickAddrInfo == null)) {
+                this.Adapter.UpdateCommand.Parameters[39].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[39].Value = ((string)(TC_PickAddrInfo));
+            }
+            if ((TC_Pick_Person == null)) {
+                this.Adapter.UpdateCommand.Parameters[40].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[40].Value = ((string)(TC_Pick_Person));
+            }
+            if ((TC_Pick_Tel == null)) {
+                this.Adapter.UpdateCommand.Parameters[41].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[41].Value = ((string)(TC_Pick_Tel));
+            }
+            if ((TC_DeliAddrInfo == null)) {
+                this.Adapter.UpdateCommand.Parameters[42].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[42].Value = ((string)(TC_DeliAddrInfo));
+            }
+            if ((TC_Deli_Person == null)) {
+                this.Adapter.UpdateCommand.Parameters[43].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[43].Value = ((string)(TC_Deli_Person));
+            }
+            if ((TC_Deli_Tel == null)) {
+                this.Adapter.UpdateCommand.Parameters[44].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[44].Value = ((string)(TC_Deli_Tel));
+            }
+            if ((TC_InvNo_List == null)) {
+                this.Adapter.UpdateCommand.Parameters[45].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[45].Value = ((string)(TC_InvNo_List));
+            }
+            if ((TC_TOTAL_SUMMARY == null)) {
+                this.Adapter.UpdateCommand.Parameters[46].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[46].Value = ((string)(TC_TOTAL_SUMMARY));
+            }
+            // Counts are passed as int and the volume, weight and value totals below as decimal. A
+            // missing total is stored as DBNull, not as zero, so zero and unknown stay distinct.
+            if ((TC_TOT_PCS.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[47].Value = ((int)(TC_TOT_PCS.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[47].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_PLT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[48].Value = ((int)(TC_TOT_PLT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[48].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_CTN.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[49].Value = ((int)(TC_TOT_CTN.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[49].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_QTY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[50].Value = ((int)(TC_TOT_QTY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[50].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_VOL.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[51].Value = ((decimal)(TC_TOT_VOL.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[51].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_VOL_WT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[52].Value = ((decimal)(TC_TOT_VOL_WT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[52].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_WT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[53].Value = ((decimal)(TC_TOT_WT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[53].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_NT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[54].Value = ((decimal)(TC_TOT_NT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[54].Value = global::System.DBNull.Value;
+            }
+            if ((TC_TOT_CHG_WT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[55].Value = ((decimal)(TC_TOT_CHG_WT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[55].Value = global::System.DBNull.Value;
+            }
+            // The total value and the currency code at index 57 are separate arguments. Nothing
+            // here requires a currency when a value is given, or a value when a currency is given.
+            if ((TC_TOT_VALUE.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[56].Value = ((decimal)(TC_TOT_VALUE.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[56].Value = global::System.DBNull.Value;
+            }
+            if ((TC_CCY_CODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[57].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[57].Value = ((string)(TC_CCY_CODE));
+            }
+            // TC_RMK is written here but has no Original_ counterpart among the arguments, so the
+            // remark plays no part in the comparison with previously read values. A change made
+            // only to the remark by someone else does not make this update affect zero rows, and
+            // this call writes over that change.
+            if ((TC_RMK == null)) {
+                this.Adapter.UpdateCommand.Parameters[58].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[58].Value = ((string)(TC_RMK));
+            }
+            if ((TC_STATUS == null)) {
+                this.Adapter.UpdateCommand.Parameters[59].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[59].Value = ((string)(TC_STATUS));
+            }
+            if ((TC_OPT_CODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[60].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[60].Value = ((string)(TC_OPT_CODE));
+            }
+            // Recorder, RecordDate, Modifier and ModifyDate are written exactly as passed. Nothing
+            // here stamps the current user or time, so the caller must supply them. Their
+            // originals are compared further down as well.
+            if ((Recorder == null)) {
+                this.Adapter.UpdateCommand.Parameters[61].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[61].Value = ((string)(Recorder));
+            }
+            if ((RecordDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[62].Value = ((System.DateTime)(RecordDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[62].Value = global::System.DBNull.Value;
+            }
+            if ((Modifier == null)) {
+                this.Adapter.UpdateCommand.Parameters[63].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[63].Value = ((string)(Modifier));
+            }
+            if ((ModifyDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[64].Value = ((System.DateTime)(ModifyDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[64].Value = global::System.DBNull.Value;
+            }
+            if ((TC_DeliType.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[65].Value = ((int)(TC_DeliType.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[65].Value = global::System.DBNull.Value;
+            }
+            if ((BlanceMode == null)) {
+                this.Adapter.UpdateCommand.Parameters[66].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[66].Value = ((string)(BlanceMode));
+            }
+            if ((TC_BussinType == null)) {
+                this.Adapter.UpdateCommand.Parameters[67].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[67].Value = ((string)(TC_BussinType));
+            }
+            // Original_TC_NO locates the row, so it has no null flag and a null is rejected
+            // outright. By this point parameters 0 to 67 already hold the new values, but nothing
+            // has been sent to the database, and the next call overwrites them.
+            if ((Original_TC_NO == null)) {
+                throw new global::System.ArgumentNullException("Original_TC_NO");
+            }
+            else {
+                // Index 68 is the key used to find the row. TC_NO at index 0 is a separate
+                // argument, so the key written need not be the one the row is found by.
+                this.Adapter.UpdateCommand.Parameters[68].Value = ((string)(Original_TC_NO));
+            }
+            // From here on, each nullable original fills two slots: a flag, then the value. For
+            // the k-th nullable original (counting from 0), the flag sits at 69 + 2k and the value
+            // at 70 + 2k. TC_Date is k = 0 and uses 69 and 70. TC_Long_Short is k = 1 and uses 71
+            // and 72. TC_BussinType is k = 65 and uses 199 and 200, which makes 201 parameters in
+            // all. A column inserted anywhere shifts every later index, so these numbers must stay
+            // in step with the order of the UpdateCommand parameter collection.
+            if ((Original_TC_Date.HasValue == true)) {
+                // The flag is 0 when an original value exists and 1 when it was null, the reverse
+                // of HasValue. Both slots are needed because in SQL a comparison with NULL is
+                // never true, so a null original cannot be matched by its value alone. A flag of 1
+                // with a DBNull value stands for a column that was null when it was read.
+                this.Adapter.UpdateCommand.Parameters[69].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[70].Value = ((System.DateTime)(Original_TC_Date.Value));
+            }
+            else {
+                // A null original sets the flag to 1 and the value to DBNull. Both slots are
+                // written on every call, so a value left from an earlier call on the shared
+                // command is never carried into this one.
+                this.Adapter.UpdateCommand.Parameters[69].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[70].Value = global::System.DBNull.Value;
+            }
+            // String originals test for null with the null branch first. The flag values are the
+            // same as for the dates: 1 for null, 0 for a value.
+            if ((Original_TC_Long_Short == null)) {
+                this.Adapter.UpdateCommand.Parameters[71].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[72].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[71].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[72].Value = ((string)(Original_TC_Long_Short));
+            }
+            if ((Original_TC_OPT_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[73].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[74].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[73].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[74].Value = ((string)(Original_TC_OPT_TYPE));
+            }
+            if ((Original_TC_TRUCK_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[75].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[76].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[75].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[76].Value = ((string)(Original_TC_TRUCK_TYPE));
+            }
+            if ((Original_TC_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[77].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[78].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[77].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[78].Value = ((string)(Original_TC_TYPE));
+            }
+            if ((Original_TC_HIGH_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[79].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[80].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[79].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[80].Value = ((string)(Original_TC_HIGH_TYPE));
+            }
+            if ((Original_TC_Next_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[81].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[82].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[81].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[82].Value = ((string)(Original_TC_Next_NO));
+            }
+            if ((Original_TC_INOUT_CARGO_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[83].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[84].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[83].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[84].Value = ((string)(Original_TC_INOUT_CARGO_NO));
+            }
+            if ((Original_TC_RETURN_AddGood == null)) {
+                this.Adapter.UpdateCommand.Parameters[85].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[86].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[85].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[86].Value = ((string)(Original_TC_RETURN_AddGood));
+            }
+            if ((Original_TC_PickDeli_CarNoFlag == null)) {
+                this.Adapter.UpdateCommand.Parameters[87].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[88].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[87].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[88].Value = ((string)(Original_TC_PickDeli_CarNoFlag));
+            }
+            if ((Original_TC_OneTruckFlag == null)) {
+                this.Adapter.UpdateCommand.Parameters[89].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[90].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[89].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[90].Value = ((string)(Original_TC_OneTruckFlag));
+            }
+            if ((Original_TC_PickCont_Flag == null)) {
+                this.Adapter.UpdateCommand.Parameters[91].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[92].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[91].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[92].Value = ((string)(Original_TC_PickCont_Flag));
+            }
+            if ((Original_TC_PickContDesc == null)) {
+                this.Adapter.UpdateCommand.Parameters[93].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[94].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[93].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[94].Value = ((string)(Original_TC_PickContDesc));
+            }
+            if ((Original_TC_PC_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[95].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[96].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[95].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[96].Value = ((string)(Original_TC_PC_NO));
+            }
+            if ((Original_TC_PC_CAR_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[97].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[98].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[97].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[98].Value = ((string)(Original_TC_PC_CAR_NO));
+            }
+            if ((Original_TC_PC_CAR_TYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[99].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[100].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[99].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[100].Value = ((string)(Original_TC_PC_CAR_TYPE));
+            }
+            if ((Original_TC_ContNo == null)) {
+                this.Adapter.UpdateCommand.Parameters[101].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[102].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[101].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[102].Value = ((string)(Original_TC_ContNo));
+            }
+            if ((Original_TC_BeginName == null)) {
+                this.Adapter.UpdateCommand.Parameters[103].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[104].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[103].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[104].Value = ((string)(Original_TC_BeginName));
+            }
+            if ((Original_TC_TransName == null)) {
+                this.Adapter.UpdateCommand.Parameters[105].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[106].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[105].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[106].Value = ((string)(Original_TC_TransName));
+            }
+            if ((Original_TC_EndName == null)) {
+                this.Adapter.UpdateCommand.Parameters[107].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[108].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[107].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[108].Value = ((string)(Original_TC_EndName));
+            }
+            if ((Original_TC_IN_STOCK == null)) {
+                this.Adapter.UpdateCommand.Parameters[109].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[110].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[109].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[110].Value = ((string)(Original_TC_IN_STOCK));
+            }
+            if ((Original_TC_Trans_STOCK == null)) {
+                this.Adapter.UpdateCommand.Parameters[111].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[112].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[111].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[112].Value = ((string)(Original_TC_Trans_STOCK));
+            }
+            if ((Original_TC_OUT_STOCK == null)) {
+                this.Adapter.UpdateCommand.Parameters[113].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[114].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[113].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[114].Value = ((string)(Original_TC_OUT_STOCK));
+            }
+            if ((Original_TC_Plan_StartDateTime.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[115].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[116].Value = ((System.DateTime)(Original_TC_Plan_StartDateTime.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[115].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[116].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_Plan_ArriveDateTime.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[117].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[118].Value = ((System.DateTime)(Original_TC_Plan_ArriveDateTime.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[117].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[118].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_PLAN_CARTYPE == null)) {
+                this.Adapter.UpdateCommand.Parameters[119].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[120].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[119].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[120].Value = ((string)(Original_TC_PLAN_CARTYPE));
+            }
+            if ((Original_TC_BillCustCode == null)) {
+                this.Adapter.UpdateCommand.Parameters[121].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[122].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[121].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[122].Value = ((string)(Original_TC_BillCustCode));
+            }
+            if ((Original_TC_BillCustName == null)) {
+                this.Adapter.UpdateCommand.Parameters[123].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[124].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[123].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[124].Value = ((string)(Original_TC_BillCustName));
+            }
+            if ((Original_TC_RP_NO == null)) {
+                this.Adapter.UpdateCommand.Parameters[125].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[126].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[125].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[126].Value = ((string)(Original_TC_RP_NO));
+            }
+            if ((Original_TC_RTCODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[127].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[128].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[127].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[128].Value = ((string)(Original_TC_RTCODE));
+            }
+            if ((Original_TC_RTNAME == null)) {
+                this.Adapter.UpdateCommand.Parameters[129].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[130].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[129].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[130].Value = ((string)(Original_TC_RTNAME));
+            }
+            if ((Original_TC_REC_CODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[131].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[132].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[131].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[132].Value = ((string)(Original_TC_REC_CODE));
+            }
+            if ((Original_TC_CHGUNIT == null)) {
+                this.Adapter.UpdateCommand.Parameters[133].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[134].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[133].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[134].Value = ((string)(Original_TC_CHGUNIT));
+            }
+            if ((Original_TC_ShipperCode == null)) {
+                this.Adapter.UpdateCommand.Parameters[135].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[136].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[135].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[136].Value = ((string)(Original_TC_ShipperCode));
+            }
+            if ((Original_TC_ShipperName == null)) {
+                this.Adapter.UpdateCommand.Parameters[137].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[138].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[137].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[138].Value = ((string)(Original_TC_ShipperName));
+            }
+            if ((Original_TC_ConsigneeCode == null)) {
+                this.Adapter.UpdateCommand.Parameters[139].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[140].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[139].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[140].Value = ((string)(Original_TC_ConsigneeCode));
+            }
+            if ((Original_TC_ConsigneeName == null)) {
+                this.Adapter.UpdateCommand.Parameters[141].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[142].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[141].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[142].Value = ((string)(Original_TC_ConsigneeName));
+            }
+            if ((Original_TC_OPT_Info == null)) {
+                this.Adapter.UpdateCommand.Parameters[143].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[144].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[143].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[144].Value = ((string)(Original_TC_OPT_Info));
+            }
+            if ((Original_TC_PickAddrInfo == null)) {
+                this.Adapter.UpdateCommand.Parameters[145].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[146].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[145].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[146].Value = ((string)(Original_TC_PickAddrInfo));
+            }
+            if ((Original_TC_Pick_Person == null)) {
+                this.Adapter.UpdateCommand.Parameters[147].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[148].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[147].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[148].Value = ((string)(Original_TC_Pick_Person));
+            }
+            if ((Original_TC_Pick_Tel == null)) {
+                this.Adapter.UpdateCommand.Parameters[149].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[150].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[149].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[150].Value = ((string)(Original_TC_Pick_Tel));
+            }
+            if ((Original_TC_DeliAddrInfo == null)) {
+                this.Adapter.UpdateCommand.Parameters[151].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[152].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[151].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[152].Value = ((string)(Original_TC_DeliAddrInfo));
+            }
+            if ((Original_TC_Deli_Person == null)) {
+                this.Adapter.UpdateCommand.Parameters[153].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[154].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[153].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[154].Value = ((string)(Original_TC_Deli_Person));
+            }
+            if ((Original_TC_Deli_Tel == null)) {
+                this.Adapter.UpdateCommand.Parameters[155].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[156].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[155].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[156].Value = ((string)(Original_TC_Deli_Tel));
+            }
+            if ((Original_TC_InvNo_List == null)) {
+                this.Adapter.UpdateCommand.Parameters[157].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[158].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[157].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[158].Value = ((string)(Original_TC_InvNo_List));
+            }
+            if ((Original_TC_TOTAL_SUMMARY == null)) {
+                this.Adapter.UpdateCommand.Parameters[159].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[160].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[159].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[160].Value = ((string)(Original_TC_TOTAL_SUMMARY));
+            }
+            // A missing original total is matched as null through its flag, not as zero. A row
+            // holding 0 does not match an original passed as null, and the reverse also holds.
+            if ((Original_TC_TOT_PCS.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[161].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[162].Value = ((int)(Original_TC_TOT_PCS.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[161].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[162].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_PLT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[163].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[164].Value = ((int)(Original_TC_TOT_PLT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[163].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[164].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_CTN.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[165].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[166].Value = ((int)(Original_TC_TOT_CTN.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[165].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[166].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_QTY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[167].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[168].Value = ((int)(Original_TC_TOT_QTY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[167].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[168].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_VOL.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[169].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[170].Value = ((decimal)(Original_TC_TOT_VOL.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[169].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[170].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_VOL_WT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[171].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[172].Value = ((decimal)(Original_TC_TOT_VOL_WT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[171].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[172].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_WT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[173].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[174].Value = ((decimal)(Original_TC_TOT_WT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[173].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[174].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_NT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[175].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[176].Value = ((decimal)(Original_TC_TOT_NT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[175].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[176].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_CHG_WT.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[177].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[178].Value = ((decimal)(Original_TC_TOT_CHG_WT.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[177].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[178].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_TOT_VALUE.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[179].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[180].Value = ((decimal)(Original_TC_TOT_VALUE.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[179].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[180].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_CCY_CODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[181].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[182].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[181].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[182].Value = ((string)(Original_TC_CCY_CODE));
+            }
+            // The status read earlier is part of the match, so a status change made by someone
+            // else in the meantime makes this update affect zero rows.
+            if ((Original_TC_STATUS == null)) {
+                this.Adapter.UpdateCommand.Parameters[183].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[184].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[183].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[184].Value = ((string)(Original_TC_STATUS));
+            }
+            if ((Original_TC_OPT_CODE == null)) {
+                this.Adapter.UpdateCommand.Parameters[185].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[186].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[185].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[186].Value = ((string)(Original_TC_OPT_CODE));
+            }
+            if ((Original_Recorder == null)) {
+                this.Adapter.UpdateCommand.Parameters[187].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[188].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[187].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[188].Value = ((string)(Original_Recorder));
+            }
+            if ((Original_RecordDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[189].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[190].Value = ((System.DateTime)(Original_RecordDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[189].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[190].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Modifier == null)) {
+                this.Adapter.UpdateCommand.Parameters[191].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[192].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[191].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[192].Value = ((string)(Original_Modifier));
+            }
+            // ModifyDate is among the compared originals. A save by anyone else that changes it
+            // makes this update match no row, even when no other column differs.
+            if ((Original_ModifyDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[193].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[194].Value = ((System.DateTime)(Original_ModifyDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[193].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[194].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TC_DeliType.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[195].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[196].Value = ((int)(Original_TC_DeliType.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[195].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[196].Value = global::System.DBNull.Value;
+            }
+            if ((Original_BlanceMode == null)) {
+                this.Adapter.UpdateCommand.Parameters[197].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[198].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[197].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[198].Value = ((string)(Original_BlanceMode));
+            }
+            // The last pair, 199 and 200, ends the parameter collection. A column compared after
+            // this one would start at index 201.
+            if ((Original_TC_BussinType == null)) {
+                this.Adapter.UpdateCommand.Parameters[199].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[200].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[199].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[200].Value = ((string)(Original_TC_BussinType));
+            }
+            // The state is captured before anything is opened so the finally block can restore it.
+            // A connection the caller already opened, for example to share a transaction, stays
+            // open afterwards. A connection this method opened is closed again.
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
+            // Open is tested as a bit of the state rather than by equality, so a connection whose
+            // state includes Open alongside another flag is not opened a second time.
+            if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                // If Open throws, the try block is never entered, so no Close is attempted and the
+                // exception reaches the caller as it was raised.
+                this.Adapter.UpdateCommand.Connection.Open();
+            }
+            int returnValue;
+            try {
+                // The command runs on its own, outside the DataAdapter's Update, so no DataRow
+                // state is accepted or changed by this call. Any rows the caller holds keep their
+                // current state whatever the result.
+                returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
+            }
+            finally {
+                // Only a connection that was Closed on entry is closed. This runs even when
+                // ExecuteNonQuery throws, so a failed update never leaves open a connection this
+                // method opened.
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    this.Adapter.UpdateCommand.Connection.Close();
+                }
+            }
+            // The result is the affected-row count reported by ExecuteNonQuery. Zero means no row
+            // matched Original_TC_NO together with every compared original value, so the record
+            // was changed or removed after it was read. Nothing here throws in that case, so the
+            // caller has to test for zero itself rather than wait for a concurrency exception.
+            return returnValue;
+        }
+    }
+}
