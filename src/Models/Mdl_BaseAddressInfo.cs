@@ -1,4 +1,3 @@
-using Bll;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 

@@ -1,4 +1,3 @@
-using Bll;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
