@@ -4,18 +4,10 @@ namespace Services.MODEL.Truck {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTB_TransTruckInfo")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetTB_TransTruckInfo : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow for V_TB_CustPlan_TruckInfo_AndDtl.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_TB_CustPlan_TruckInfo_AndDtlRow : global::System.Data.DataRow {
             
 			/// <summary>

@@ -74,13 +74,9 @@ namespace Services.MODEL.Truck {
                 }
             }
             
-            public event TB_TransTruckDetRowChangeEventHandler TB_TransTruckDetRowChanging;
 
-            public event TB_TransTruckDetRowChangeEventHandler TB_TransTruckDetRowChanged;
 
-            public event TB_TransTruckDetRowChangeEventHandler TB_TransTruckDetRowDeleting;
 
-            public event TB_TransTruckDetRowChangeEventHandler TB_TransTruckDetRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTB_TransTruckDetRow(TB_TransTruckDetRow row) {

@@ -1,18 +1,8 @@
 namespace Services.MODEL.Truck {
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTB_TransTruckInfo")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetTB_TransTruckInfo : global::System.Data.DataSet {
       /// <summary>
       ///Represents the strongly named DataTable class.
       ///</summary>
-      [global::System.Serializable()]
-      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-      [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
       public partial class V_TB_CustPlan_TruckInfo_AndDtlDataTable : global::System.Data.TypedTableBase<V_TB_CustPlan_TruckInfo_AndDtlRow> {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -2,13 +2,6 @@ namespace Services.MODEL.Truck {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTB_TransTruckInfo")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetTB_TransTruckInfo : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -234,32 +227,32 @@ namespace Services.MODEL.Truck {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TB_CustPlan_TruckInfoRowChanged != null)) {
-                    this.TB_CustPlan_TruckInfoRowChanged(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
+                if ((this.qg != null)) {
+                    this.qg(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TB_CustPlan_TruckInfoRowChanging != null)) {
-                    this.TB_CustPlan_TruckInfoRowChanging(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
+                if ((this.qf != null)) {
+                    this.qf(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TB_CustPlan_TruckInfoRowDeleted != null)) {
-                    this.TB_CustPlan_TruckInfoRowDeleted(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
+                if ((this.qi != null)) {
+                    this.qi(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TB_CustPlan_TruckInfoRowDeleting != null)) {
-                    this.TB_CustPlan_TruckInfoRowDeleting(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
+                if ((this.qh != null)) {
+                    this.qh(this, new TB_CustPlan_TruckInfoRowChangeEvent(((TB_CustPlan_TruckInfoRow)(e.Row)), e.Action));
                 }
             }
             

@@ -775,13 +775,9 @@ namespace Services.MODEL.Truck {
 				}
 			}
 			
-			public event TB_CustBookingInfoRowChangeEventHandler TB_CustBookingInfoRowChanging;
 			
-			public event TB_CustBookingInfoRowChangeEventHandler TB_CustBookingInfoRowChanged;
 			
-			public event TB_CustBookingInfoRowChangeEventHandler TB_CustBookingInfoRowDeleting;
 			
-			public event TB_CustBookingInfoRowChangeEventHandler TB_CustBookingInfoRowDeleted;
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public void AddTB_CustBookingInfoRow(TB_CustBookingInfoRow row) {

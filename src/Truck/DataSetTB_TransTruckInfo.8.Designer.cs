@@ -3,229 +3,115 @@
 namespace Services.MODEL.Truck {
     
     
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTB_TransTruckInfo")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetTB_TransTruckInfo : global::System.Data.DataSet {
         /// <summary>
         ///代表 '' 表的强类型表示。
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TB_CustBookingInfoDataTable : global::System.Data.TypedTableBase<TB_CustBookingInfoRow> {
 
-            private global::System.Data.DataColumn columnSelected;
 
-            private global::System.Data.DataColumn columnBK_WB_NO;
 
-            private global::System.Data.DataColumn columnBK_TYPE;
 
-            private global::System.Data.DataColumn columnBK_Date;
 
-            private global::System.Data.DataColumn columnBK_BusinessType;
 
-            private global::System.Data.DataColumn columnBK_OrdNo;
 
-            private global::System.Data.DataColumn columnBK_CHG_WB_NO;
 
-            private global::System.Data.DataColumn columnBK_CHG_WB_NO_S;
 
-            private global::System.Data.DataColumn columnBK_OptSel;
 
-            private global::System.Data.DataColumn columnBK_OptSel_S;
 
-            private global::System.Data.DataColumn columnBK_BillCustCode;
 
-            private global::System.Data.DataColumn columnBK_BillCustName;
 
-            private global::System.Data.DataColumn columnBK_BillCustCode_S;
 
-            private global::System.Data.DataColumn columnBK_BillCustName_S;
 
-            private global::System.Data.DataColumn columnBK_PriceType;
 
-            private global::System.Data.DataColumn columnBK_PAYMENT;
 
-            private global::System.Data.DataColumn columnBK_ACCT_COMPANY;
 
-            private global::System.Data.DataColumn columnBK_RP_NO;
 
-            private global::System.Data.DataColumn columnBK_RP_NO_S;
 
-            private global::System.Data.DataColumn columnBK_RP_OptSel;
 
-            private global::System.Data.DataColumn columnBK_RP_OptSel_S;
 
-            private global::System.Data.DataColumn columnBK_RTCODE_F;
 
-            private global::System.Data.DataColumn columnBK_RTNAME_F;
 
-            private global::System.Data.DataColumn columnBK_RTCODE_S;
 
-            private global::System.Data.DataColumn columnBK_RTNAME_S;
 
-            private global::System.Data.DataColumn columnBK_CHGUNIT_F;
 
-            private global::System.Data.DataColumn columnBK_CHGQTY_F;
 
-            private global::System.Data.DataColumn columnBK_CHGUNIT_S;
 
-            private global::System.Data.DataColumn columnBK_CHGQTY_S;
 
-            private global::System.Data.DataColumn columnBK_RP_Time_F;
 
-            private global::System.Data.DataColumn columnBK_RP_Time_S;
 
-            private global::System.Data.DataColumn columnBK_IsHigh;
 
-            private global::System.Data.DataColumn columnBK_BeginCity_Name;
 
-            private global::System.Data.DataColumn columnBK_PickAllFlag;
 
-            private global::System.Data.DataColumn columnBK_DeliAllFlag;
 
-            private global::System.Data.DataColumn columnBK_Pick_Flag;
 
-            private global::System.Data.DataColumn columnBK_Pick_Cust_Flag;
 
-            private global::System.Data.DataColumn columnBK_INSTOCK_CODE;
 
-            private global::System.Data.DataColumn columnBK_PickDateTime;
 
-            private global::System.Data.DataColumn columnBK_ShipperCode;
 
-            private global::System.Data.DataColumn columnBK_ShipperName;
 
-            private global::System.Data.DataColumn columnBK_ShipperPerson;
 
-            private global::System.Data.DataColumn columnBK_ShipperTel;
 
-            private global::System.Data.DataColumn columnBK_PickAddrInfo;
 
-            private global::System.Data.DataColumn columnBK_PickOptInfo;
 
-            private global::System.Data.DataColumn columnBK_EndCity_Name;
 
-            private global::System.Data.DataColumn columnBK_ConsigneeCode;
 
-            private global::System.Data.DataColumn columnBK_ConsigneeName;
 
-            private global::System.Data.DataColumn columnBK_Deli_Flag;
 
-            private global::System.Data.DataColumn columnBK_Deli_Cust_Flag;
 
-            private global::System.Data.DataColumn columnBK_DeliDateTime;
 
-            private global::System.Data.DataColumn columnBK_ConsigneePerson;
 
-            private global::System.Data.DataColumn columnBK_ConsigneeTel;
 
-            private global::System.Data.DataColumn columnBK_DeliAddrInfo;
 
-            private global::System.Data.DataColumn columnBK_DeliOptInfo;
 
-            private global::System.Data.DataColumn columnBK_Insurance_Flag;
 
-            private global::System.Data.DataColumn columnBK_InvNo_List;
 
-            private global::System.Data.DataColumn columnBK_SUM_ITM_NAME;
 
-            private global::System.Data.DataColumn columnBK_TOT_PCS;
 
-            private global::System.Data.DataColumn columnBK_TOT_PLT;
 
-            private global::System.Data.DataColumn columnBK_TOT_CTN;
 
-            private global::System.Data.DataColumn columnBK_TOT_QTY;
 
-            private global::System.Data.DataColumn columnBK_TOT_QTY_UNIT;
 
-            private global::System.Data.DataColumn columnBK_TOT_PackType;
 
-            private global::System.Data.DataColumn columnBK_ToT_VOL;
 
-            private global::System.Data.DataColumn columnBK_ToT_NT;
 
-            private global::System.Data.DataColumn columnBK_ToT_WT;
 
-            private global::System.Data.DataColumn columnBK_VOL_XISHU;
 
-            private global::System.Data.DataColumn columnBK_ToT_VOL_WT;
 
-            private global::System.Data.DataColumn columnBK_ToT_CHG_WT;
 
-            private global::System.Data.DataColumn columnBK_ToT_Value;
 
-            private global::System.Data.DataColumn columnBK_Value_Ccy;
 
-            private global::System.Data.DataColumn columnBK_RPT_STATUS;
 
-            private global::System.Data.DataColumn columnBK_RPT_KRNO;
 
-            private global::System.Data.DataColumn columnBK_RPT_TOTAL_PLT;
 
-            private global::System.Data.DataColumn columnBK_RPT_TOTAL_CTN;
 
-            private global::System.Data.DataColumn columnBK_RPT_TOTAL_PCS;
 
-            private global::System.Data.DataColumn columnBK_RPT_TOTAL_VOL;
 
-            private global::System.Data.DataColumn columnBK_RPT_TOTAL_VOL_WT;
 
-            private global::System.Data.DataColumn columnBK_RPT_TOTAL_WT;
 
-            private global::System.Data.DataColumn columnBK_Sales;
 
-            private global::System.Data.DataColumn columnBK_INOUT_CARGO_NO;
 
-            private global::System.Data.DataColumn columnBK_CANGDAN_NO;
 
-            private global::System.Data.DataColumn columnBK_BROKER_SEL;
 
-            private global::System.Data.DataColumn columnBK_BROKER_OKFlag;
 
-            private global::System.Data.DataColumn columnBK_BROKER_DateTime;
 
-            private global::System.Data.DataColumn columnBK_BROKER_Num;
 
-            private global::System.Data.DataColumn columnBK_BROKER_NO;
 
-            private global::System.Data.DataColumn columnBK_BROKER_NAME;
 
-            private global::System.Data.DataColumn columnBK_BROKER_CutDateTime;
 
-            private global::System.Data.DataColumn columnBK_Rmk;
 
-            private global::System.Data.DataColumn columnBK_WB_FLAG;
 
-            private global::System.Data.DataColumn columnBK_STATUS;
 
-            private global::System.Data.DataColumn columnBK_OPT_COMPANY;
 
-            private global::System.Data.DataColumn columnBK_SignName;
 
-            private global::System.Data.DataColumn columnBK_SignDesc;
 
-            private global::System.Data.DataColumn columnBK_SignDateTime;
 
-            private global::System.Data.DataColumn columnBK_SignRMK;
 
-            private global::System.Data.DataColumn columnBK_SignStatus;
 
-            private global::System.Data.DataColumn columnRecorder;
 
-            private global::System.Data.DataColumn columnRecordDate;
 
-            private global::System.Data.DataColumn columnModifier;
 
-            private global::System.Data.DataColumn columnModifyDate;
 
-            private global::System.Data.DataColumn columnBK_RPT_SPECList;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
