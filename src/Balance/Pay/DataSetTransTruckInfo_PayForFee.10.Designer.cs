@@ -5,7 +5,6 @@ namespace Services.MODEL.Balance.Pay {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_AttemBlanceBill_STRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

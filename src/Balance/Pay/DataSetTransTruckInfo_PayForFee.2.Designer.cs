@@ -219,32 +219,32 @@ namespace Services.MODEL.Balance.Pay {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.V_TransTruckInfo_PayForFeeRowChanged != null)) {
-                    this.V_TransTruckInfo_PayForFeeRowChanged(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
+                if ((this.kr != null)) {
+                    this.kr(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.V_TransTruckInfo_PayForFeeRowChanging != null)) {
-                    this.V_TransTruckInfo_PayForFeeRowChanging(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
+                if ((this.kq != null)) {
+                    this.kq(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.V_TransTruckInfo_PayForFeeRowDeleted != null)) {
-                    this.V_TransTruckInfo_PayForFeeRowDeleted(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
+                if ((this.kt != null)) {
+                    this.kt(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.V_TransTruckInfo_PayForFeeRowDeleting != null)) {
-                    this.V_TransTruckInfo_PayForFeeRowDeleting(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
+                if ((this.ks != null)) {
+                    this.ks(this, new V_TransTruckInfo_PayForFeeRowChangeEvent(((V_TransTruckInfo_PayForFeeRow)(e.Row)), e.Action));
                 }
             }
             
@@ -434,13 +434,9 @@ namespace Services.MODEL.Balance.Pay {
 
             private global::System.Data.DataColumn columnAppWriteoffRemark;
 
-            private T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowChanging;
             
-            private T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowChanged;
             
-            private T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowDeleting;
             
-            private T_AttemBlanceBillRowChangeEventHandler T_AttemBlanceBillRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_AttemBlanceBillDataTable() {

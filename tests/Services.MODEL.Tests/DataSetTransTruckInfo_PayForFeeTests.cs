@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Services.MODEL.Balance.Pay;
+using Xunit;
+
+namespace Services.MODEL.Tests
+{
+    public class DataSetTransTruckInfo_PayForFeeTests
+    {
+        private static DataSetTransTruckInfo_PayForFee.T_AttemBlanceBillRow AddBill(DataSetTransTruckInfo_PayForFee ds, string code, decimal money)
+        {
+            var row = ds.T_AttemBlanceBill.NewT_AttemBlanceBillRow();
+            row.Bill_Code = code;
+            row.Bill_Year = "2024";
+            row.Bill_Money = money;
+            ds.T_AttemBlanceBill.AddT_AttemBlanceBillRow(row);
+            return row;
+        }
+
+        [Fact]
+        public void J8_PayablesDataSetHoldsTypedRowsAndSurvivesCopyAndXml()
+        {
+            var ds = new DataSetTransTruckInfo_PayForFee();
+            Assert.Equal(4, ds.Tables.Count);
+            Assert.Equal(67, ds.V_TransTruckInfo_PayForFee.Columns.Count);
+            Assert.Equal(55, ds.T_AttemBlanceBill.Columns.Count);
+            Assert.Equal(57, ds.T_AttemBlanceBill_ST.Columns.Count);
+            Assert.Equal(15, ds.TB_TruckManageFee.Columns.Count);
+
+            var truck = ds.V_TransTruckInfo_PayForFee.NewV_TransTruckInfo_PayForFeeRow();
+            truck.PC_NO = "PC-1";
+            truck.PC_BeginName = "Shanghai";
+            truck.PC_EndName = "Suzhou";
+            truck.PC_AMT = 1200m;
+            truck.PC_TOT_PCS = 3;
+            ds.V_TransTruckInfo_PayForFee.AddV_TransTruckInfo_PayForFeeRow(truck);
+            AddBill(ds, "B-1", 300.5m);
+            var st = ds.T_AttemBlanceBill_ST.NewT_AttemBlanceBill_STRow();
+            st.Bill_Code = "B-1";
+            st.OilCardAward = 20m;
+            ds.T_AttemBlanceBill_ST.AddT_AttemBlanceBill_STRow(st);
+            ds.TB_TruckManageFee.AddTB_TruckManageFeeRow("CAR1", "202401", "GPS", "Truck", "Gps fee", 50m, "RMB", 1m, 50m, null, "rec", DateTime.Today, null, DateTime.Today, "B-1");
+
+            Assert.Equal(1200m, ds.V_TransTruckInfo_PayForFee.FindByPC_NO("PC-1").PC_AMT);
+            Assert.True(ds.V_TransTruckInfo_PayForFee[0].IsPC_TOT_VOLNull());
+            var bill = ds.T_AttemBlanceBill.FindByBill_Code("B-1");
+            Assert.Equal(300.5m, bill.Bill_Money);
+            Assert.True(bill.IsBill_MonthNull());
+            Assert.Equal(20m, ds.T_AttemBlanceBill_ST[0].OilCardAward);
+            Assert.True(ds.T_AttemBlanceBill_ST[0].IsOilCardConsumeNull());
+            Assert.Equal(50m, ds.TB_TruckManageFee.FindByCAR_SYS_CODECOST_YYMMCOST_CODE("CAR1", "202401", "GPS").COST_AMT);
+
+            var copy = (DataSetTransTruckInfo_PayForFee)ds.Copy();
+            Assert.Equal("B-1", copy.T_AttemBlanceBill.FindByBill_Code("B-1").Bill_Code);
+            Assert.Equal(3, copy.V_TransTruckInfo_PayForFee[0].PC_TOT_PCS);
+
+            var xml = new StringWriter();
+            ds.WriteXml(xml, XmlWriteMode.WriteSchema);
+            var back = new DataSetTransTruckInfo_PayForFee();
+            back.ReadXml(new StringReader(xml.ToString()));
+            Assert.Equal("Suzhou", back.V_TransTruckInfo_PayForFee.FindByPC_NO("PC-1").PC_EndName);
+            Assert.Equal(300.5m, back.T_AttemBlanceBill.FindByBill_Code("B-1").Bill_Money);
+            Assert.Equal("B-1", back.TB_TruckManageFee[0].Bill_Code);
+
+            var set = new XmlSchemaSet();
+            DataSetTransTruckInfo_PayForFee.GetTypedDataSetSchema(set);
+            DataSetTransTruckInfo_PayForFee.T_AttemBlanceBillDataTable.GetTypedTableSchema(set);
+            Assert.True(set.Contains("http://tempuri.org/DataSetTransTruckInfo_PayForFee.xsd"));
+        }
+
+        [Fact]
+        public void RowEventsFireForEveryTable()
+        {
+            var ds = new DataSetTransTruckInfo_PayForFee();
+            var seen = new List<string>();
+            ds.V_TransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeRowChanging += (s, e) => seen.Add("V changing " + e.Action);
+            ds.V_TransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeRowChanged += (s, e) => seen.Add("V changed " + e.Action);
+            ds.V_TransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeRowDeleting += (s, e) => seen.Add("V deleting");
+            ds.V_TransTruckInfo_PayForFee.V_TransTruckInfo_PayForFeeRowDeleted += (s, e) => seen.Add("V deleted");
+            ds.T_AttemBlanceBill.T_AttemBlanceBillRowChanging += (s, e) => seen.Add("B changing " + e.Row.Bill_Code);
+            ds.T_AttemBlanceBill.T_AttemBlanceBillRowChanged += (s, e) => seen.Add("B changed " + e.Row.Bill_Code);
+            ds.T_AttemBlanceBill.T_AttemBlanceBillRowDeleting += (s, e) => seen.Add("B deleting " + e.Row.Bill_Code);
+            ds.T_AttemBlanceBill.T_AttemBlanceBillRowDeleted += (s, e) => seen.Add("B deleted");
+
+            var truck = ds.V_TransTruckInfo_PayForFee.AddV_TransTruckInfo_PayForFeeRow(false, "PC-2", DateTime.Today, null, null, null, null, "A", null, "B", null, null, null, DateTime.Today, DateTime.Today, DateTime.Today, null, null, null, null, null, null, null, null, null, null, null, 1m, 0m, "RMB", 0m, null, 0m, null, 0m, null, 1m, 1m, 1m, 0m, 0m, 0m, null, null, 1, 1, 1, 1, 0m, 0m, 0m, 0m, 0m, 0m, null, null, null, null, DateTime.Today, null, null, DateTime.Today, null, null, null, null, null);
+            truck.Delete();
+            AddBill(ds, "B-2", 1m).Delete();
+
+            Assert.Equal(new[] { "V changing Add", "V changed Add", "V deleting", "V deleted",
+                "B changing B-2", "B changed B-2", "B deleting B-2", "B deleted" }, seen);
+        }
+
+        [Fact]
+        public void BillCodeIsRequiredAndUnique()
+        {
+            var ds = new DataSetTransTruckInfo_PayForFee();
+            AddBill(ds, "B-3", 1m);
+            Assert.Throws<ConstraintException>(() => AddBill(ds, "B-3", 2m));
+            var noCode = ds.T_AttemBlanceBill.NewT_AttemBlanceBillRow();
+            Assert.Throws<NoNullAllowedException>(() => ds.T_AttemBlanceBill.AddT_AttemBlanceBillRow(noCode));
+        }
+
+        [Fact]
+        public void XmlSerializerRoundTripKeepsTypedTables()
+        {
+            var ds = new DataSetTransTruckInfo_PayForFee();
+            AddBill(ds, "B-4", 9.25m);
+            var serializer = new XmlSerializer(typeof(DataSetTransTruckInfo_PayForFee));
+            var text = new StringWriter();
+            serializer.Serialize(text, ds);
+
+            var back = (DataSetTransTruckInfo_PayForFee)serializer.Deserialize(new StringReader(text.ToString()));
+            Assert.Equal(9.25m, back.T_AttemBlanceBill.FindByBill_Code("B-4").Bill_Money);
+            Assert.Equal(4, back.Tables.Count);
+        }
+    }
+}
