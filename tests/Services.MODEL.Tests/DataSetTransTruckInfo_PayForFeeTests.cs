@@ -5,6 +5,7 @@ using System.IO;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Services.MODEL.Balance.Pay;
+using Services.MODEL.Balance.Pay.DataSetTransTruckInfo_PayForFeeTableAdapters;
 using Xunit;
 
 namespace Services.MODEL.Tests
@@ -73,7 +74,7 @@ namespace Services.MODEL.Tests
         }
 
         [Fact]
-        public void RowEventsFireForEveryTable()
+        public void RowEventsFireOnTruckAndBillTables()
         {
             var ds = new DataSetTransTruckInfo_PayForFee();
             var seen = new List<string>();
@@ -116,6 +117,61 @@ namespace Services.MODEL.Tests
             var back = (DataSetTransTruckInfo_PayForFee)serializer.Deserialize(new StringReader(text.ToString()));
             Assert.Equal(9.25m, back.T_AttemBlanceBill.FindByBill_Code("B-4").Bill_Money);
             Assert.Equal(4, back.Tables.Count);
+        }
+
+        private static Dictionary<string, object> Bill(string code, decimal money, string remark) => new Dictionary<string, object> {
+            ["Bill_Code"] = code, ["Bill_Year"] = "2026", ["Bill_Money"] = money, ["Bill_Remk"] = remark,
+            ["RecordDate"] = new DateTime(2026, 5, 6, 7, 8, 9), ["ManageMony"] = 12.5m };
+
+        private static Dictionary<string, object> UpdateOf(Dictionary<string, object> current, Dictionary<string, object> original)
+        {
+            var args = new Dictionary<string, object>(current);
+            foreach (KeyValuePair<string, object> kv in original) args["Original_" + kv.Key] = kv.Value;
+            return args;
+        }
+
+        [Fact]
+        public void J17_BillsAreInsertedAndUpdatedOnlyWithTheRightOriginals()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"T_AttemBlanceBill\" WHERE \"Bill_Code\" LIKE ?", "I5-B%");
+            var adapter = new T_AttemBlanceBillTableAdapter();
+            Assert.Equal(1, TestDb.Call(adapter, "Insert", 52, Bill("I5-B1", 300.5m, null)));
+            Assert.Equal(1, TestDb.Call(adapter, "Insert", 52, Bill("I5-B2", 10m, "second")));
+
+            Dictionary<string, object> changed = Bill("I5-B1", 280m, "paid");
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 104, UpdateOf(changed, Bill("I5-B1", 300.5m, null))));
+            // The stored bill now holds 280, so the old originals are stale and change nothing.
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 104, UpdateOf(Bill("I5-B1", 1m, "late"), Bill("I5-B1", 300.5m, null))));
+
+            DataTable rows = TestDb.Query("SELECT \"Bill_Code\", \"Bill_Money\", \"Bill_Remk\", \"RecordDate\", \"ManageMony\", \"Bill_Month\" " +
+                "FROM \"dbo\".\"T_AttemBlanceBill\" WHERE \"Bill_Code\" LIKE ? ORDER BY \"Bill_Code\"", "I5-B%");
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(280m, rows.Rows[0]["Bill_Money"]);
+            Assert.Equal("paid", rows.Rows[0]["Bill_Remk"]);
+            Assert.Equal(new DateTime(2026, 5, 6, 7, 8, 9), rows.Rows[0]["RecordDate"]);
+            Assert.Equal(DBNull.Value, rows.Rows[0]["Bill_Month"]);
+            Assert.Equal(10m, rows.Rows[1]["Bill_Money"]);
+            Assert.Equal("second", rows.Rows[1]["Bill_Remk"]);
+        }
+
+        [Fact]
+        public void BillInsertRefusesNullCode()
+        {
+            Assert.Throws<ArgumentNullException>(() => TestDb.Call(new T_AttemBlanceBillTableAdapter(), "Insert", 52, Bill(null, 1m, null)));
+        }
+
+        [Fact]
+        public void NullOriginalMatchesOnlyAStoredNull()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"T_AttemBlanceBill\" WHERE \"Bill_Code\" LIKE ?", "I5-N%");
+            var adapter = new T_AttemBlanceBillTableAdapter();
+            Assert.Equal(1, TestDb.Call(adapter, "Insert", 52, Bill("I5-N1", 5m, "kept")));
+            // Bill_Remk is stored, so an original of null (IS NULL branch) must not match it.
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 104, UpdateOf(Bill("I5-N1", 6m, null), Bill("I5-N1", 5m, null))));
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 104, UpdateOf(Bill("I5-N1", 6m, null), Bill("I5-N1", 5m, "kept"))));
+            // Now Bill_Remk is null in the table: the null original takes the IS NULL branch and matches.
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 104, UpdateOf(Bill("I5-N1", 7m, null), Bill("I5-N1", 6m, null))));
+            Assert.Equal(7m, TestDb.Query("SELECT \"Bill_Money\" FROM \"dbo\".\"T_AttemBlanceBill\" WHERE \"Bill_Code\" = ?", "I5-N1").Rows[0][0]);
         }
     }
 }
