@@ -13,7 +13,7 @@ namespace Services.MODEL.Models
         /// The key combines two columns, so the same COST_CODE may appear once per PC_NO, and a
         /// repeated pair addresses the same row.
         /// </summary>
-        public override string _Key { get { return "PC_NO,COST_CODE"; } }
+        public override string _Key { get { return "PC_NO;COST_CODE"; } }
         #endregion 
 
         #region 2.Model
