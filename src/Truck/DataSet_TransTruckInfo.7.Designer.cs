@@ -428,13 +428,13 @@ namespace Services.MODEL.Truck {
                 }
             }
             
-            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowChanging;
+            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowChanging { add { this.oz += value; } remove { this.oz -= value; } }
             
-            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowChanged;
+            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowChanged { add { this.pa += value; } remove { this.pa -= value; } }
             
-            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowDeleting;
+            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowDeleting { add { this.pb += value; } remove { this.pb -= value; } }
             
-            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowDeleted;
+            public event TB_InvitTruckInfoRowChangeEventHandler TB_InvitTruckInfoRowDeleted { add { this.pc += value; } remove { this.pc -= value; } }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTB_InvitTruckInfoRow(TB_InvitTruckInfoRow row) {
