@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Schema;
 using Services.MODEL.Truck;
+using Services.MODEL.Truck.DataSet_TransTruckInfoTableAdapters;
 using Xunit;
 
 namespace Services.MODEL.Tests
@@ -109,6 +110,95 @@ namespace Services.MODEL.Tests
             Assert.Null(ds.V_TransTruckDet_RPT);
             Assert.NotNull(ds.TB_TransTruckDet);
         }
+
+        // J19: the adapter through the OLE DB stand-in to PostgreSQL.
+        [Fact]
+        public void J19_InsertFillSaveAndStaleShortUpdate()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"TB_TransTruckInfo\" WHERE \"PC_NO\" LIKE ?", "I11-%");
+            var adapter = new TB_TransTruckInfoTableAdapter();
+            Assert.Equal(1, TestDb.Call(adapter, "Insert", 104, Truck("I11-T1", "Shanghai", 1200.5m)));
+
+            var table = new DataSet_TransTruckInfo().TB_TransTruckInfo;
+            adapter.Fill(table);
+            var row = table.FindByPC_NO("I11-T1");
+            Assert.Equal(new DateTime(2024, 5, 6, 8, 30, 0), row.PC_DATE);
+            Assert.Equal(1200.5m, row.PC_AMT);
+            Assert.Equal(3, row.PC_TOT_PLT);
+            Assert.True(row.IsPC_TransNameNull());
+
+            row.PC_EndName = "Ningbo";
+            row.PC_AMT = 1300m;
+            Assert.Equal(1, adapter.Update(table));
+            Assert.Equal(DataRowState.Unchanged, row.RowState);
+            Assert.Equal("Ningbo", Stored("I11-T1")["PC_EndName"]);
+
+            // The short Update compares the originals: the old amount no longer matches.
+            Dictionary<string, object> stale = ShortUpdate("I11-T1", "Shanghai", 1200.5m);
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 204, stale));
+            Assert.Equal(1300m, Stored("I11-T1")["PC_AMT"]);
+        }
+
+        // With the current originals the short Update writes the new values and keeps the key.
+        [Fact]
+        public void ShortUpdateWithCurrentOriginalsKeepsTheKey()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"TB_TransTruckInfo\" WHERE \"PC_NO\" LIKE ?", "I11-S%");
+            var adapter = new TB_TransTruckInfoTableAdapter();
+            TestDb.Call(adapter, "Insert", 104, Truck("I11-S1", "Shanghai", 10m));
+            Dictionary<string, object> update = ShortUpdate("I11-S1", "Shanghai", 10m);
+            update["PC_RMK"] = "checked";
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 204, update));
+            DataRow stored = Stored("I11-S1");
+            Assert.Equal("checked", stored["PC_RMK"]);
+            Assert.Equal("Hangzhou", stored["PC_EndName"]);
+        }
+
+        // Update(DataTable) checks every original: a row changed in the database since Fill
+        // is refused, and rows added or deleted in the table are inserted or deleted.
+        [Fact]
+        public void TableUpdateRefusesChangedRowsAndSavesAddsAndDeletes()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"TB_TransTruckInfo\" WHERE \"PC_NO\" LIKE ?", "I11-U%");
+            var adapter = new TB_TransTruckInfoTableAdapter();
+            TestDb.Call(adapter, "Insert", 104, Truck("I11-U1", "Shanghai", 5m));
+            var ds = new DataSet_TransTruckInfo();
+            adapter.Fill(ds.TB_TransTruckInfo);
+
+            TestDb.Execute("UPDATE \"dbo\".\"TB_TransTruckInfo\" SET \"PC_TransName\" = ? WHERE \"PC_NO\" = ?", "Kunshan", "I11-U1");
+            ds.TB_TransTruckInfo.FindByPC_NO("I11-U1").PC_AMT = 6m;
+            Assert.Throws<DBConcurrencyException>(() => adapter.Update(ds.TB_TransTruckInfo));
+            Assert.Equal(5m, Stored("I11-U1")["PC_AMT"]);
+
+            adapter.Fill(ds.TB_TransTruckInfo);
+            ds.TB_TransTruckInfo.FindByPC_NO("I11-U1").Delete();
+            var added = ds.TB_TransTruckInfo.NewTB_TransTruckInfoRow();
+            added.PC_NO = "I11-U2";
+            added.PC_DATE = new DateTime(2024, 7, 1);
+            added.PC_BeginName = "Wuxi";
+            added.PC_EndName = "Nanjing";
+            ds.TB_TransTruckInfo.AddTB_TransTruckInfoRow(added);
+            Assert.Equal(2, adapter.Update(ds));
+            Assert.Equal(0, TestDb.Query("SELECT 1 FROM \"dbo\".\"TB_TransTruckInfo\" WHERE \"PC_NO\" = ?", "I11-U1").Rows.Count);
+            Assert.Equal(new DateTime(2024, 7, 1), Stored("I11-U2")["PC_DATE"]);
+        }
+
+        private static Dictionary<string, object> Truck(string no, string end, decimal amt) => new Dictionary<string, object> {
+            ["PC_NO"] = no, ["PC_DATE"] = "2024-05-06 08:30:00", ["PC_BeginName"] = "Suzhou", ["PC_EndName"] = end,
+            ["PC_AMT"] = amt, ["PC_TOT_PLT"] = 3, ["PC_Plan_StartDateTime"] = new DateTime(2024, 5, 6, 9, 0, 0) };
+
+        // New values for the short Update, with originals equal to Truck(no, end, amt).
+        private static Dictionary<string, object> ShortUpdate(string no, string end, decimal amt)
+        {
+            var update = new Dictionary<string, object>();
+            foreach (KeyValuePair<string, object> kv in Truck(no, "Hangzhou", 2000m))
+                if (kv.Key != "PC_NO") update[kv.Key] = kv.Value;
+            foreach (KeyValuePair<string, object> kv in Truck(no, end, amt)) update["Original_" + kv.Key] = kv.Value;
+            return update;
+        }
+
+        private static DataRow Stored(string no) =>
+            TestDb.Query("SELECT * FROM \"dbo\".\"TB_TransTruckInfo\" WHERE \"PC_NO\" = ?", no).Rows[0];
 
         private static DataSet_TransTruckInfo.V_TB_CustPlan_TruckInfo_AndDtlRow NewPlanRow(DataSet_TransTruckInfo ds)
         {
