@@ -137,50 +137,6 @@ namespace Services.MODEL.Balance.Receivable {
                 }
             }
             
-            public event V_TB_AR_Info_B0809RowChangeEventHandler V_TB_AR_Info_B0809RowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.nj += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.nj -= value;
-                }
-            }
-            
-            public event V_TB_AR_Info_B0809RowChangeEventHandler V_TB_AR_Info_B0809RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.nk += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.nk -= value;
-                }
-            }
-            
-            public event V_TB_AR_Info_B0809RowChangeEventHandler V_TB_AR_Info_B0809RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.nl += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.nl -= value;
-                }
-            }
-            
-            public event V_TB_AR_Info_B0809RowChangeEventHandler V_TB_AR_Info_B0809RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.nm += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.nm -= value;
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddV_TB_AR_Info_B0809Row(V_TB_AR_Info_B0809Row row) {
                 this.Rows.Add(row);

@@ -4,20 +4,11 @@ namespace Services.MODEL.Balance.Receivable {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSet_TB_AR_Info")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet_TB_AR_Info : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_TB_AR_Info_B0809Row : global::System.Data.DataRow {
-            private V_TB_AR_Info_B0809DataTable tableV_TB_AR_Info_B0809;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Truck_CcyRate {
