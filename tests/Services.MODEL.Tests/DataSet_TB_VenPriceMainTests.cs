@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Xml.Schema;
 using Services.MODEL.Truck;
+using Services.MODEL.Truck.DataSet_TB_VenPriceMainTableAdapters;
 using Xunit;
 
 namespace Services.MODEL.Tests
@@ -102,6 +103,64 @@ namespace Services.MODEL.Tests
             ds.TB_CustBookingInfo.TB_CustBookingInfoRowChanged -= handler;
             Booking(ds, "I10-WB5");
             Assert.Equal(1, calls);
+        }
+
+        private const string Bookings = "\"dbo\".\"TB_CustBookingInfo\"";
+
+        private static void StoreBooking(string wbNo, string shipper)
+        {
+            TestDb.Execute("DELETE FROM " + Bookings + " WHERE \"BK_WB_NO\" = ?", wbNo);
+            TestDb.Execute("INSERT INTO " + Bookings + " (\"BK_WB_NO\", \"BK_TYPE\", \"BK_Date\", \"BK_ToT_WT\", \"BK_ShipperName\") VALUES (?, ?, ?, ?, ?)",
+                wbNo, "T1", new DateTime(2026, 5, 6), 12.5m, shipper);
+        }
+
+        // The short Update: new values, then the originals that the stored row must still hold.
+        private static Dictionary<string, object> Change(string wbNo, string oldShipper, string newShipper) => new Dictionary<string, object> {
+            ["BK_TYPE"] = "T1", ["BK_Date"] = "2026-05-06", ["BK_ToT_WT"] = 13m, ["BK_ShipperName"] = newShipper, ["BK_RPT_TOTAL_PLT"] = 4,
+            ["Original_BK_WB_NO"] = wbNo, ["Original_BK_TYPE"] = "T1", ["Original_BK_Date"] = "2026-05-06",
+            ["Original_BK_ToT_WT"] = 12.5m, ["Original_BK_ShipperName"] = oldShipper };
+
+        [Fact]
+        public void J20_BookingChangedThroughShortUpdateOnlyWhileOriginalsHold()
+        {
+            StoreBooking("I10-BK1", "Old");
+            StoreBooking("I10-BK2", "Old");
+            var adapter = new TB_CustBookingInfoTableAdapter();
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 205, Change("I10-BK1", "Old", "New")));
+            // The stored shipper is now "New", so the same originals are stale.
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 205, Change("I10-BK1", "Old", "Newer")));
+
+            DataTable rows = TestDb.Query("SELECT \"BK_WB_NO\", \"BK_ShipperName\", \"BK_ToT_WT\", \"BK_RPT_TOTAL_PLT\", \"BK_Date\" FROM " + Bookings +
+                " WHERE \"BK_WB_NO\" IN (?, ?) ORDER BY \"BK_WB_NO\"", "I10-BK1", "I10-BK2");
+            Assert.Equal("New", rows.Rows[0]["BK_ShipperName"]);
+            Assert.Equal(13m, rows.Rows[0]["BK_ToT_WT"]);
+            Assert.Equal(4, rows.Rows[0]["BK_RPT_TOTAL_PLT"]);
+            Assert.Equal(new DateTime(2026, 5, 6), rows.Rows[0]["BK_Date"]);
+            Assert.Equal("Old", rows.Rows[1]["BK_ShipperName"]);
+            Assert.Equal(12.5m, rows.Rows[1]["BK_ToT_WT"]);
+        }
+
+        [Fact]
+        public void OriginalsCompareNullsAndValuesExactly()
+        {
+            StoreBooking("I10-BK3", null);
+            var adapter = new TB_CustBookingInfoTableAdapter();
+            // A value given where the stored cell is NULL matches nothing.
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 205, Change("I10-BK3", "Old", "New")));
+            Dictionary<string, object> change = Change("I10-BK3", null, "New");
+            change["Original_BK_ToT_WT"] = 12.4m;
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 205, change));
+            change["Original_BK_ToT_WT"] = null;
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 205, change));
+            change["Original_BK_ToT_WT"] = 12.5m;
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 205, change));
+        }
+
+        [Fact]
+        public void ShortUpdateRefusesMissingKey()
+        {
+            var e = Assert.Throws<ArgumentNullException>(() => TestDb.Call(new TB_CustBookingInfoTableAdapter(), "Update", 205, Change(null, "Old", "New")));
+            Assert.Equal("BK_WB_NO", e.ParamName);
         }
     }
 }
