@@ -1,20 +1,11 @@
 namespace Services.MODEL.OrderBill {
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTB_CustBookingInfo")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetTB_CustBookingInfo : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TB_CustBookingInfoRow : global::System.Data.DataRow {
 
-            private TB_CustBookingInfoDataTable tableTB_CustBookingInfo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBK_CHGQTY_FNull() {

@@ -179,7 +179,7 @@ namespace Services.MODEL.OrderBill {
                 this.columnTC_BillCustName.MaxLength = 100;
                 this.columnTC_RP_NO.MaxLength = 20;
                 this.columnTC_RTCODE.MaxLength = 20;
-                this.columnTC_RTNAME.MaxLength = 100;
+                this.columnTC_RTNAME.MaxLength = 60;
                 this.columnTC_REC_CODE.MaxLength = 10;
                 this.columnTC_CHGUNIT.MaxLength = 10;
                 this.columnTC_ShipperCode.MaxLength = 10;
