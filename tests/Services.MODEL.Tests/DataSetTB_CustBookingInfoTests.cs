@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Xml.Schema;
 using Services.MODEL.OrderBill;
+using Services.MODEL.OrderBill.DataSetTB_CustBookingInfoTableAdapters;
 using Xunit;
 
 namespace Services.MODEL.Tests
@@ -124,6 +125,81 @@ namespace Services.MODEL.Tests
             var clone = (DataSetTB_CustBookingInfo)ds.Clone();
             Assert.Equal(7, clone.Tables.Count);
             Assert.NotNull(clone.TB_LabelList_ForSelect);
+        }
+
+        private static Dictionary<string, object> TruckPlan(string prefix, string status, decimal weight) => new Dictionary<string, object> {
+            [prefix + "TC_NO"] = "I6-TC1", [prefix + "TC_Date"] = new DateTime(2026, 2, 3, 4, 5, 6), [prefix + "TC_STATUS"] = status,
+            [prefix + "TC_TOT_PCS"] = 5, [prefix + "TC_TOT_WT"] = weight, [prefix + "TC_DeliType"] = 1 };
+
+        [Fact]
+        public void J18_TruckPlanInsertedThenUpdatedAgainstItsOriginals()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"TB_CustPlan_TruckInfo\" WHERE \"TC_NO\" LIKE ?", "I6-%");
+            var adapter = new TB_CustPlan_TruckInfoTableAdapter();
+            Assert.Equal(1, TestDb.Call(adapter, "Insert", 68, TruckPlan("", "01", 1.25m)));
+
+            Dictionary<string, object> update = TruckPlan("", "02", 2.5m);
+            update["TC_RMK"] = "changed";
+            foreach (KeyValuePair<string, object> kv in TruckPlan("Original_", "01", 1.25m)) update[kv.Key] = kv.Value;
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 135, update));
+            // The stored status and weight have moved on, so the same originals now match nothing.
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 135, update));
+
+            DataRow row = TestDb.Query("SELECT \"TC_STATUS\", \"TC_TOT_WT\", \"TC_Date\", \"TC_RMK\", \"TC_RTNAME\" FROM \"dbo\".\"TB_CustPlan_TruckInfo\" WHERE \"TC_NO\" = ?", "I6-TC1").Rows[0];
+            Assert.Equal("02", row["TC_STATUS"]);
+            Assert.Equal(2.5m, row["TC_TOT_WT"]);
+            Assert.Equal(new DateTime(2026, 2, 3, 4, 5, 6), row["TC_Date"]);
+            Assert.Equal("changed", row["TC_RMK"]);
+            Assert.Equal(DBNull.Value, row["TC_RTNAME"]);
+        }
+
+        [Fact]
+        public void TruckPlanUpdateTellsAStoredNullFromAValue()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"TB_CustPlan_TruckInfo\" WHERE \"TC_NO\" LIKE ?", "I6-%");
+            var adapter = new TB_CustPlan_TruckInfoTableAdapter();
+            Dictionary<string, object> plan = TruckPlan("", "01", 1m);
+            plan["TC_NO"] = "I6-TC2";
+            TestDb.Call(adapter, "Insert", 68, plan);
+            Dictionary<string, object> update = new Dictionary<string, object>(plan);
+            foreach (KeyValuePair<string, object> kv in plan) update["Original_" + kv.Key] = kv.Value;
+            // The stored TC_RTNAME is NULL: an original of "" is not the same.
+            update["Original_TC_RTNAME"] = "";
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 135, update));
+            update["Original_TC_RTNAME"] = null;
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 135, update));
+        }
+
+        [Fact]
+        public void J20_BookingChangedThroughTheShortUpdate()
+        {
+            TestDb.Execute("DELETE FROM \"dbo\".\"TB_CustBookingInfo\" WHERE \"BK_WB_NO\" LIKE ?", "I6-%");
+            TestDb.Execute("INSERT INTO \"dbo\".\"TB_CustBookingInfo\" (\"BK_WB_NO\", \"BK_Date\", \"BK_STATUS\", \"BK_TOT_PCS\", \"BK_ToT_WT\", \"BK_PickAddrInfo\") VALUES (?, ?, ?, ?, ?, ?)",
+                "I6-WB1", new DateTime(2026, 4, 5), "10", 3, 7.5m, "dock 1");
+            var adapter = new TB_CustBookingInfoTableAdapter();
+            var update = new Dictionary<string, object> {
+                ["BK_Date"] = "2026-04-06", ["BK_STATUS"] = "20", ["BK_TOT_PCS"] = 4, ["BK_ToT_WT"] = 8m, ["BK_Rmk"] = "moved",
+                ["Original_BK_WB_NO"] = "I6-WB1", ["Original_BK_Date"] = "2026-04-05", ["Original_BK_STATUS"] = "10",
+                ["Original_BK_TOT_PCS"] = 3, ["Original_BK_ToT_WT"] = 7.5m };
+            Assert.Equal(1, TestDb.Call(adapter, "Update", 205, update));
+            Assert.Equal(0, TestDb.Call(adapter, "Update", 205, update));
+
+            DataRow row = TestDb.Query("SELECT \"BK_Date\", \"BK_STATUS\", \"BK_TOT_PCS\", \"BK_ToT_WT\", \"BK_Rmk\", \"BK_PickAddrInfo\" FROM \"dbo\".\"TB_CustBookingInfo\" WHERE \"BK_WB_NO\" = ?", "I6-WB1").Rows[0];
+            Assert.Equal(new DateTime(2026, 4, 6), row["BK_Date"]);
+            Assert.Equal("20", row["BK_STATUS"]);
+            Assert.Equal(4, row["BK_TOT_PCS"]);
+            Assert.Equal(8m, row["BK_ToT_WT"]);
+            Assert.Equal("moved", row["BK_Rmk"]);
+            // The long-text columns are written from the arguments like every other column.
+            Assert.Equal(DBNull.Value, row["BK_PickAddrInfo"]);
+        }
+
+        [Fact]
+        public void BookingUpdateWithoutWaybillTouchesNothing()
+        {
+            var adapter = new TB_CustBookingInfoTableAdapter();
+            Assert.Throws<ArgumentNullException>(() => TestDb.Call(adapter, "Update", 205, new Dictionary<string, object> { ["BK_STATUS"] = "20" }));
+            Assert.Equal(ConnectionState.Closed, adapter.Adapter.UpdateCommand.Connection.State);
         }
 
         private static DataSetTB_CustBookingInfo.TB_CustBookingInfoRow NewBooking(DataSetTB_CustBookingInfo.TB_CustBookingInfoDataTable t, string no)
