@@ -5,13 +5,6 @@ namespace Services.MODEL.OrderBill {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetTB_CustPlan_TruckLabel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetTB_CustPlan_TruckLabel : global::System.Data.DataSet {
 
         /// <summary>
@@ -365,8 +358,8 @@ namespace Services.MODEL.OrderBill {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TB_CustBookingInfoRowDeleted != null)) {
-                    this.TB_CustBookingInfoRowDeleted(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
+                if ((this.adw != null)) {
+                    this.adw(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
                 }
             }
             
