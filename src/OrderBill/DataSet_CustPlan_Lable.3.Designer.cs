@@ -6,21 +6,11 @@ namespace Services.MODEL.OrderBill {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSet_CustPlan_Lable")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSet_CustPlan_Lable : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TB_CustPlan_TruckInfoDataTable : global::System.Data.TypedTableBase<TB_CustPlan_TruckInfoRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -522,13 +512,9 @@ namespace Services.MODEL.OrderBill {
             
             private global::System.Data.DataColumn columnPC_Bill_Flag;
             
-            public event TB_TransTruckInfoRowChangeEventHandler TB_TransTruckInfoRowChanging;
             
-            public event TB_TransTruckInfoRowChangeEventHandler TB_TransTruckInfoRowChanged;
             
-            public event TB_TransTruckInfoRowChangeEventHandler TB_TransTruckInfoRowDeleting;
             
-            public event TB_TransTruckInfoRowChangeEventHandler TB_TransTruckInfoRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TransTruckInfoDataTable() {

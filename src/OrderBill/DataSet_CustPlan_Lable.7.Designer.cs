@@ -4,21 +4,11 @@ namespace Services.MODEL.OrderBill {
     /// <summary>
     ///表示类型化的数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSet_CustPlan_Lable")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSet_CustPlan_Lable : global::System.Data.DataSet {
         
         /// <summary>
         ///表示类型化的 DataTable。
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TB_CustBookingInfoDataTable : global::System.Data.TypedTableBase<TB_CustBookingInfoRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -340,32 +330,32 @@ namespace Services.MODEL.OrderBill {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TB_CustBookingInfoRowChanged != null)) {
-                    this.TB_CustBookingInfoRowChanged(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
+                if ((this.au != null)) {
+                    this.au(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TB_CustBookingInfoRowChanging != null)) {
-                    this.TB_CustBookingInfoRowChanging(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
+                if ((this.at != null)) {
+                    this.at(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TB_CustBookingInfoRowDeleted != null)) {
-                    this.TB_CustBookingInfoRowDeleted(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
+                if ((this.aw != null)) {
+                    this.aw(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TB_CustBookingInfoRowDeleting != null)) {
-                    this.TB_CustBookingInfoRowDeleting(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
+                if ((this.av != null)) {
+                    this.av(this, new TB_CustBookingInfoRowChangeEvent(((TB_CustBookingInfoRow)(e.Row)), e.Action));
                 }
             }
             
