@@ -512,10 +512,6 @@ namespace Services.MODEL.OrderBill {
             
             private global::System.Data.DataColumn columnPC_Bill_Flag;
             
-            
-            
-            
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TB_TransTruckInfoDataTable() {
                 this.TableName = "TB_TransTruckInfo";

@@ -67,6 +67,55 @@ namespace Services.MODEL.Tests
             Assert.Equal(1, xs.Count);
         }
 
+        [Fact]
+        public void BookingAndDispatchRowEventsReachTheirSubscribers()
+        {
+            var ds = new DataSet_CustPlan_Lable();
+            var seen = new List<string>();
+            ds.TB_CustBookingInfo.TB_CustBookingInfoRowChanging += (s, e) => seen.Add("booking changing " + e.Action);
+            ds.TB_CustBookingInfo.TB_CustBookingInfoRowDeleted += (s, e) => seen.Add("booking deleted");
+            ds.TB_TransTruckInfo.TB_TransTruckInfoRowChanged += (s, e) => seen.Add("truck changed " + e.Row.PC_NO);
+            ds.TB_TransTruckInfo.TB_TransTruckInfoRowDeleting += (s, e) => seen.Add("truck deleting " + e.Row.PC_NO);
+
+            DataSet_CustPlan_Lable.TB_CustBookingInfoRow booking = ds.TB_CustBookingInfo.NewTB_CustBookingInfoRow();
+            booking["BK_WB_NO"] = "I8-BK9";
+            ds.TB_CustBookingInfo.AddTB_CustBookingInfoRow(booking);
+            booking.AcceptChanges();
+            booking.Delete();
+            DataSet_CustPlan_Lable.TB_TransTruckInfoRow truck = ds.TB_TransTruckInfo.NewTB_TransTruckInfoRow();
+            truck.PC_NO = "I8-PC9";
+            truck.PC_BeginName = "A";
+            truck.PC_EndName = "B";
+            ds.TB_TransTruckInfo.AddTB_TransTruckInfoRow(truck);
+            truck.Delete();
+
+            Assert.Equal(new[] { "booking changing Add", "booking changing Commit", "booking deleted",
+                "truck changed I8-PC9", "truck deleting I8-PC9" }, seen);
+        }
+
+        [Fact]
+        public void ReportRowsAreKeyedByPlanAndWaybill()
+        {
+            var report = new DataSet_CustPlan_Lable().V_CustPlan_TruckDetail_RPT;
+            foreach (string waybill in new[] { "I8-WB1", "I8-WB2" })
+            {
+                DataSet_CustPlan_Lable.V_CustPlan_TruckDetail_RPTRow row = report.NewV_CustPlan_TruckDetail_RPTRow();
+                row.TC_NO = "I8-TC1";
+                row.TC_WB_NO = waybill;
+                row.TC_Bal_VOL_WT = row.TC_Bal_WT = row.TC_Bal_NT = row.TC_Bal_CHG_WT = 1m;
+                report.AddV_CustPlan_TruckDetail_RPTRow(row);
+            }
+            Assert.Equal("I8-WB2", report.FindByTC_NOTC_WB_NO("I8-TC1", "I8-WB2").TC_WB_NO);
+            Assert.True(report.FindByTC_NOTC_WB_NO("I8-TC1", "I8-WB2").IsTC_PCSNull());
+
+            DataSet_CustPlan_Lable.V_CustPlan_TruckDetail_RPTRow twin = report.NewV_CustPlan_TruckDetail_RPTRow();
+            twin.TC_NO = "I8-TC1";
+            twin.TC_WB_NO = "I8-WB1";
+            twin.TC_Bal_VOL_WT = twin.TC_Bal_WT = twin.TC_Bal_NT = twin.TC_Bal_CHG_WT = 0m;
+            Assert.Throws<ConstraintException>(() => report.AddV_CustPlan_TruckDetail_RPTRow(twin));
+            Assert.Throws<StrongTypingException>(() => report[0].TC_PCS);
+        }
+
         // The argument count of the longest overload (the full Update; the short one omits the new key).
         private static int Longest(object adapter, string method) =>
             adapter.GetType().GetMethods().Where(m => m.Name == method).Max(m => m.GetParameters().Length);
