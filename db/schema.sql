@@ -1,6 +1,7 @@
 -- PostgreSQL schema "dbo": the tables that the TableAdapters read and write, with the columns
 -- and types that their Insert/Update methods and DataTables give (a DataTable's DateTime wins
--- over a string argument: PostgreSQL converts the text that the adapters send).
+-- over a string argument: PostgreSQL converts the text that the adapters send). A column whose
+-- original the Update methods compare as a single value, without an IS NULL branch, is NOT NULL.
 DROP SCHEMA IF EXISTS dbo CASCADE;
 CREATE SCHEMA dbo;
 
@@ -197,9 +198,9 @@ CREATE TABLE dbo."TB_TransTruckInfo" (
     "PC_HIGH_TYPE" text,
     "PC_HighTypeByVP" text,
     "PC_Next_NO" text,
-    "PC_BeginName" text,
+    "PC_BeginName" text NOT NULL,
     "PC_TransName" text,
-    "PC_EndName" text,
+    "PC_EndName" text NOT NULL,
     "PC_IN_STOCK" text,
     "PC_OUT_STOCK" text,
     "PC_Trans_STOCK" text,

@@ -28,4 +28,4 @@ WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'services_model')\gexec
 SELECT 'CREATE DATABASE services_model OWNER services_model'
 WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = 'services_model')\gexec
 SQL
-PGPASSWORD=services_model psql -q -v ON_ERROR_STOP=1 -h localhost -U services_model -d services_model -f schema.sql
+PGOPTIONS="-c client_min_messages=warning" PGPASSWORD=services_model psql -q -v ON_ERROR_STOP=1 -h localhost -U services_model -d services_model -f schema.sql
