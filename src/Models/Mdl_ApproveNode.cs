@@ -28,6 +28,11 @@ namespace Services.MODEL.Models
 
         
         /// <summary>
+        /// ID
+        /// </summary>
+        public int ID { get; set; }
+
+        /// <summary>
         /// AN_Code
         /// </summary>
         public string AN_Code { get; set; }
