@@ -3,6 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Linq;
+using System.Globalization;
 
 namespace Services.MODEL
 {
@@ -74,9 +75,14 @@ namespace Services.MODEL
                     }
                     else if (t.PropertyType.FullName.ToLower().Contains("int"))
                     {
-                        // Integer keys are written unquoted. A key whose type matches neither test
-                        // adds no condition.
+                        // Integer keys are written unquoted. Keys of any other type are quoted
+                        // below.
                         sql += string.Format(" AND {0}={1}", ks[i], vl);
+                    }
+                    else
+                    {
+                        string s = vl is DateTime ? ((DateTime)vl).ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) : Convert.ToString(vl, CultureInfo.InvariantCulture);
+                        sql += string.Format(" AND {0}='{1}'", ks[i], s.Replace("'", "''"));
                     }
                 }
                 else
@@ -127,7 +133,8 @@ namespace Services.MODEL
                 if (t != null)
                 {
                     //调用Model.Set方法给属性赋值
-                    t.SetValue(m, Convert.ChangeType(vs[i], t.PropertyType), null);
+                    Type pt = Nullable.GetUnderlyingType(t.PropertyType) ?? t.PropertyType;
+                    t.SetValue(m, vs[i] == null ? null : Convert.ChangeType(vs[i], pt), null);
                 }
             }
             return m;
@@ -161,7 +168,9 @@ namespace Services.MODEL
                     if (tProp  != null)
                     {
                         //给目标属性赋值
-                        tPro.SetValue(p, Convert.ChangeType(tProp.GetValue(t, null), tPro.PropertyType), null);
+                        object sv = tProp.GetValue(t, null);
+                        Type pt = Nullable.GetUnderlyingType(tPro.PropertyType) ?? tPro.PropertyType;
+                        tPro.SetValue(p, sv == null ? null : Convert.ChangeType(sv, pt), null);
                     }
                 }
             }
