@@ -19,6 +19,8 @@ namespace Services.MODEL.Tests
             Assert.Equal("SELECT TOP 1 * FROM dbo.TB_LoansAudit WHERE 1=1  AND PC_NO='O''Neil'", new BaseModel().getSelectQry(audit));
             var gps = new Mdl_GpsRecorderForQunZhi { ID = 42 };
             Assert.Equal("SELECT TOP 1 * FROM dbo.TB_GpsRecorderForQunZhi WHERE 1=1  AND ID=42", gps.getSelectQry());
+            var goods = new Mdl_V_RptGoodsSummary_Base { _Date = new DateTime(2026, 3, 5) };
+            Assert.Equal("SELECT TOP 1 * FROM dbo.V_RptGoodsSummary_Base WHERE 1=1  AND _Date='2026-03-05T00:00:00.000'", goods.getSelectQry());
         }
 
         [Fact]
