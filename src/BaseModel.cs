@@ -105,8 +105,7 @@ namespace Services.MODEL
         public T setKeyValue<T>(params object[] vs) where T : BaseModel, new()
         {
             // Builds a fresh T and fills only its key properties.
-            var vm = new T();
-            return setKeyValue<T>(vm, vs);
+            return setKeyValue<T>(new T(), vs);
         }
 
         /// <summary> 
@@ -150,10 +149,10 @@ namespace Services.MODEL
             //targetType设置目标
             var targetType = p.GetType();
             
-            var Flag = targetType.GetProperties();
+            var targetProps = targetType.GetProperties();
 
             List<PropertyInfo> sourList = t.GetType().GetProperties().ToList();
-            foreach (PropertyInfo tPro in Flag)
+            foreach (PropertyInfo tPro in targetProps)
             {
                 // Only writable target properties are filled; source properties with no match are
                 // ignored.
@@ -164,11 +163,11 @@ namespace Services.MODEL
                     // the target AN_CODE matches the source CODE.
                     if (!string.IsNullOrEmpty(oriStr)) pNm = pNm.Replace(oriStr.ToUpper(), (rplStr ?? string.Empty).ToUpper());
                     // Names match ignoring case.
-                    var tProp = sourList.Find(ti => ti.Name.ToUpper().Equals(pNm));
-                    if (tProp  != null)
+                    var srcProp = sourList.Find(ti => ti.Name.ToUpper().Equals(pNm));
+                    if (srcProp  != null)
                     {
                         //给目标属性赋值
-                        object sv = tProp.GetValue(t, null);
+                        object sv = srcProp.GetValue(t, null);
                         Type pt = Nullable.GetUnderlyingType(tPro.PropertyType) ?? tPro.PropertyType;
                         tPro.SetValue(p, sv == null ? null : Convert.ChangeType(sv, pt), null);
                     }
